@@ -1,5 +1,4 @@
 using OT.COM.ArsenalDB;
-using SoldierData;
 using SoldierData.RalvoDor;
 using System;
 using System.Collections.Generic;
