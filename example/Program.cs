@@ -1,6 +1,7 @@
 using OT.COM.ArsenalDB;
 using SoldierData.RalvoDor;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text.Json;
@@ -35,14 +36,15 @@ namespace SoldierData.Example
 		/// </summary>
 		private static void Print(String tableName, EntityBase entity)
 		{
+			Dictionary<String, JsonElement> columns = entity.GetType().GetProperties()
+				.Select(p => p.GetCustomAttribute<ColumnMiscAttribute>())
+				.Where(a => a != null)
+				.Select(a => JsonDocument.Parse(a.Json).RootElement)
+				.ToDictionary(c => c.GetProperty("COLUMN_NAME").GetString());
 			Console.WriteLine(tableName);
 			foreach (String column in entity.DirtyColumns)
 			{
-				JsonElement misc = entity.GetType().GetProperties()
-					.Select(p => p.GetCustomAttribute<ColumnMiscAttribute>())
-					.Where(a => a != null)
-					.Select(a => JsonDocument.Parse(a.Json).RootElement)
-					.First(c => c.GetProperty("COLUMN_NAME").GetString() == column);
+				JsonElement misc = columns[column];
 				Console.WriteLine("  {0,-20} {1,-10} nullable: {2}", column,
 					misc.GetProperty("DATA_TYPE").GetString(), misc.GetProperty("IS_NULLABLE").GetString());
 			}
