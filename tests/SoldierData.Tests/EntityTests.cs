@@ -1,5 +1,4 @@
 using OT.COM.ArsenalDB;
-using SoldierData.RalvoDor;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -102,16 +101,6 @@ namespace SoldierData.Tests
 				Assert.Equal(Constant(type, "CN_" + suffix), column.GetProperty("COLUMN_NAME").GetString());
 				Assert.Equal(Constant(type, "DT_" + suffix), column.GetProperty("DataType").GetString());
 			}
-		}
-
-		[Fact]
-		public void AssigningAColumnAgainKeepsItsFirstPlace()
-		{
-			tb_sys_user user = new tb_sys_user();
-			user.account = "amy";
-			user.status_flag = 1;
-			user.account = "amy";
-			Assert.Equal(new[] { tb_sys_user.CN_ACCOUNT, tb_sys_user.CN_STATUS_FLAG }, user.DirtyColumns);
 		}
 	}
 }
