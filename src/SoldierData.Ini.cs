@@ -374,7 +374,7 @@ namespace SoldierData
 	public class ADInfoCSV : EntityBase
 	{
 		///<summary>collective NCol["ADInfo"]</summary>
-		public const String TABLENAME = "ObserveIT.ADInfo";
+		public const String TABLENAME = "ObserveIT..ADInfo";
 		///<summary>collective NCol["department"]</summary>
 		public const String CN_DEPARTMENT = "department";
 		///<summary>TypeNameMySQL['nvarchar(50)']</summary>

@@ -18,10 +18,10 @@ namespace SoldierData
             /// </summary>
             public tb_sys_translation() { }
             /// <summary>
-            /// Schema-qualified name used to address the table; the CN_ constants below are the
+            /// Catalog-qualified name used to address the table; the CN_ constants below are the
             /// bare column names passed to SetDirty.
             /// </summary>
-            public const string TABLENAME = @"RalvoDor.tb_sys_translation";
+            public const string TABLENAME = @"RalvoDor..tb_sys_translation";
 
             /// <summary>
             /// 創建單位GUID

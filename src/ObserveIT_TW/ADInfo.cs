@@ -12,7 +12,7 @@ namespace SoldierData.ObserveIT_TW
 		/// Catalog prefix differs from the WW entity; the two classes share the class name ADInfo
 		/// and are told apart only by namespace and this constant.
 		/// </summary>
-		public const string TABLENAME = "ObserveIT_TW.ADInfo";
+		public const string TABLENAME = "ObserveIT_TW..ADInfo";
 
 		public const string CN_DEPARTMENT = "department";
 		public const string DT_DEPARTMENT = "nvarchar(50)";

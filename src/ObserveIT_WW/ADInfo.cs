@@ -12,7 +12,7 @@ namespace SoldierData.ObserveIT_WW
 		/// Qualified name joins the catalog and table; the TW entity uses the same table name under
 		/// another catalog, so this constant is what tells the two apart at run time.
 		/// </summary>
-		public const string TABLENAME = "ObserveIT_WW.ADInfo";
+		public const string TABLENAME = "ObserveIT_WW..ADInfo";
 
 		public const string CN_DEPARTMENT = "department";
 		public const string DT_DEPARTMENT = "nvarchar(50)";

@@ -30,10 +30,10 @@ namespace SoldierData.RalvoDor
 	public class tb_hr_employee : EntityBase
 	{
 		/// <summary>
-		/// Holds the catalog and table as "catalog.table", matching TABLE_CATALOG and TABLE_NAME in
+		/// Holds the catalog and table as "catalog..table", matching TABLE_CATALOG and TABLE_NAME in
 		/// the TableMisc attribute above. Change both together if the table moves.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_hr_employee";
+		public const string TABLENAME = "RalvoDor..tb_hr_employee";
 		/// <summary>
 		/// Every CN_ constant must equal the real column name. The matching setter passes it to
 		/// SetDirty, so a wrong value would flag the wrong column, or none, for saving.

@@ -14,7 +14,7 @@ namespace SoldierData.RalvoDor
 		/// The table name carries the catalog prefix, so queries built from it address RalvoDor
 		/// directly.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_rpt_api";
+		public const string TABLENAME = "RalvoDor..tb_rpt_api";
 		/// <summary>
 		/// The four audit uid columns are required foreign keys to the uid column of tb_sys_org or
 		/// tb_sys_user, so each must hold an existing uid of at most 36 characters before saving.

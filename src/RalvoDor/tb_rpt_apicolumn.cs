@@ -16,7 +16,7 @@ namespace SoldierData.RalvoDor
         /// Catalog-qualified name. Keep it in step with TABLE_CATALOG and TABLE_NAME in the
         /// TableMisc attribute above.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_rpt_apicolumn";
+        public const string TABLENAME = "RalvoDor..tb_rpt_apicolumn";
 
         /// <summary>
         /// Each column has a CN_ constant with its database name and a DT_ constant with its SQL

@@ -10,10 +10,10 @@ namespace SoldierData.RalvoDor
     public class tb_rpt_authreport : EntityBase
     {
         /// <summary>
-        /// Qualified as catalog.table so queries built from it name the RalvoDor catalog even
+        /// Qualified as catalog..table so queries built from it name the RalvoDor catalog even
         /// when the connection's default database is another one.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_rpt_authreport";
+        public const string TABLENAME = "RalvoDor..tb_rpt_authreport";
         public const string CN_CREATE_ORG_UID = "create_org_uid";
         public const string DT_CREATE_ORG_UID = "varchar(36)";
         private string _create_org_uid;

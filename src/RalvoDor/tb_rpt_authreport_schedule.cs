@@ -16,7 +16,7 @@ namespace SoldierData.RalvoDor
 		/// The name is qualified with the RalvoDor catalog, matching TABLE_CATALOG in the
 		/// attribute above. Keep the two in step if the catalog changes.
 		/// </summary>
-		public const string TABLENAME = @"RalvoDor.tb_rpt_authreport_schedule";
+		public const string TABLENAME = @"RalvoDor..tb_rpt_authreport_schedule";
 
 		/// <summary>
 		/// The CN_ constants hold the exact column names passed to SetDirty and match COLUMN_NAME

@@ -12,10 +12,10 @@ namespace SoldierData.RalvoDor
     public class tb_rpt_report_column : EntityBase
     {
         /// <summary>
-        /// The catalog and table name joined by a dot, matching TABLE_CATALOG and TABLE_NAME in the
+        /// The catalog and table name joined by "..", matching TABLE_CATALOG and TABLE_NAME in the
         /// table attribute above.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_rpt_report_column";
+        public const string TABLENAME = "RalvoDor..tb_rpt_report_column";
         
         /// <summary>
         /// The CN_ constants are the database column names passed to SetDirty; renaming a property

@@ -23,7 +23,7 @@ namespace  SoldierData.RalvoDor
 		/// <summary>
 		/// 数据表名称实际取决于数据库中的设定。
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_rpt_report_condition";
+		public const string TABLENAME = "RalvoDor..tb_rpt_report_condition";
 		#region 属性定义
 		/// <summary>
 		/// The CN_ constants are the column names passed to SetDirty; a setter must pass its own

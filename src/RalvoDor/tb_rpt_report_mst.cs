@@ -24,7 +24,7 @@ namespace SoldierData.RalvoDor
 		/// each property's ColumnMiscAttribute. SetDirty receives these names, so renaming one side
 		/// alone would mark a column that does not exist.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_rpt_report_mst";
+		public const string TABLENAME = "RalvoDor..tb_rpt_report_mst";
 		public const string CN_API_UID = "api_uid";
 		public const string DT_API_UID = "varchar(36)";
 		private string _api_uid = null;

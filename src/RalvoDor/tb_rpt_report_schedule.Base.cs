@@ -15,7 +15,7 @@ namespace SoldierData.RalvoDor
 		/// Qualified with the catalog name, so queries built from it point at the RalvoDor
 		/// database rather than whatever the connection default is.
 		/// </summary>
-		public const string TABLENAME = @"RalvoDor.tb_rpt_report_schedule";
+		public const string TABLENAME = @"RalvoDor..tb_rpt_report_schedule";
 
 		#region create_org_uid
 		/// <summary>

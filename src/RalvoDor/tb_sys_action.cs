@@ -17,7 +17,7 @@ namespace SoldierData.RalvoDor
 		/// constants give column names and the DT_ constants give SQL types, and both must match
 		/// the ColumnMisc metadata below.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_action";
+		public const string TABLENAME = "RalvoDor..tb_sys_action";
 		public const string CN_CREATE_ORG_UID = "create_org_uid";
 		/// <summary>
 		/// The uid columns that point at org and user rows are varchar(36), while the uid they

@@ -16,7 +16,7 @@ namespace SoldierData.RalvoDor
 		/// <summary>
 		/// The name is qualified with the catalog, matching TABLE_CATALOG in the table attribute.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_adintegration";
+		public const string TABLENAME = "RalvoDor..tb_sys_adintegration";
 
 		public const string CN_CREATE_ORG_UID = "create_org_uid";
 		/// <summary>

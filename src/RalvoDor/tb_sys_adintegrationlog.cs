@@ -12,7 +12,7 @@ namespace SoldierData.RalvoDor
 	@"{""SOURCE_SQL"":""MSSQL"",""TABLE_CATALOG"":""RalvoDor"",""TABLE_NAME"":""tb_sys_adintegrationlog"",""PKColumns"":[],""ForeignRelations"":{""FK_tb_sys_adintegrationlog_create_org_id"":{""Pars"":{""create_org_uid"":""uid""},""ForeignDisplayColumns"":[],""ForeignTable"":""tb_sys_org""},""FK_tb_sys_adintegrationlog_create_user_id"":{""Pars"":{""create_user_uid"":""uid""},""ForeignDisplayColumns"":[],""ForeignTable"":""tb_sys_user""}},""UniqueIndexes"":[{""Item1"":""UQ_tb_sys_adintegrationlog"",""Item2"":[""uid""]}]}")]
 	public class tb_sys_adintegrationlog : EntityBase
 	{
-		public const string TABLENAME = "RalvoDor.tb_sys_adintegrationlog";
+		public const string TABLENAME = "RalvoDor..tb_sys_adintegrationlog";
 
 		public const string CN_CREATE_ORG_UID = "create_org_uid";
 		/// <summary>

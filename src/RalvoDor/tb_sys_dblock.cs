@@ -19,7 +19,7 @@ namespace SoldierData.RalvoDor
 		/// <summary>
 		/// Table: RalvoDor.tb_sys_dblock
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_dblock";
+		public const string TABLENAME = "RalvoDor..tb_sys_dblock";
 
 		/// <summary>
 		/// 建立ORG-代碼

@@ -12,10 +12,10 @@ namespace SoldierData.RalvoDor
     public class tb_sys_manuallog : OT.COM.ArsenalDB.EntityBase
     {
         /// <summary>
-        /// The name is qualified with the catalog, "RalvoDor.tb_sys_manuallog". Keep it in step
+        /// The name is qualified with the catalog, "RalvoDor..tb_sys_manuallog". Keep it in step
         /// with TABLE_CATALOG and TABLE_NAME in the class attribute.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_sys_manuallog";
+        public const string TABLENAME = "RalvoDor..tb_sys_manuallog";
 
         /// <summary>
         /// Each CN_ constant is the key passed to SetDirty, so it must equal the column name

@@ -13,8 +13,8 @@ namespace SoldierData.RalvoDor
 	[TableMiscAttribute("{\"SOURCE_SQL\":\"MSSQL\",\"TABLE_CATALOG\":\"RalvoDor\",\"TABLE_NAME\":\"tb_sys_module\",\"PKColumns\":[],\"ForeignRelations\":{\"FK_tb_sys_module_parent\":{\"Pars\":{\"parent\":\"uid\"},\"ForeignDisplayColumns\":[],\"ForeignTable\":\"tb_sys_module\"},\"FK_tb_sys_module_create_org_id\":{\"Pars\":{\"create_org_uid\":\"uid\"},\"ForeignDisplayColumns\":[],\"ForeignTable\":\"tb_sys_org\"},\"FK_tb_sys_module_update_org_id\":{\"Pars\":{\"update_org_uid\":\"uid\"},\"ForeignDisplayColumns\":[],\"ForeignTable\":\"tb_sys_org\"},\"FK_tb_sys_module_create_user_id\":{\"Pars\":{\"create_user_uid\":\"uid\"},\"ForeignDisplayColumns\":[],\"ForeignTable\":\"tb_sys_user\"},\"FK_tb_sys_module_update_user_id\":{\"Pars\":{\"update_user_uid\":\"uid\"},\"ForeignDisplayColumns\":[],\"ForeignTable\":\"tb_sys_user\"}},\"UniqueIndexes\":[{\"Item1\":\"IX_tb_sys_module\",\"Item2\":[\"name\"]},{\"Item1\":\"UQ__tb_sys_m__DD701265E465EC31\",\"Item2\":[\"uid\"]}]}")]
 	public class tb_sys_module : EntityBase // Table RalvoDor.tb_sys_module
 	{
-		/// <summary>資料庫對映 Table Name: "RalvoDor.tb_sys_module" </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_module";
+		/// <summary>資料庫對映 Table Name: "RalvoDor..tb_sys_module" </summary>
+		public const string TABLENAME = "RalvoDor..tb_sys_module";
 		
 		
 		/// <summary>

@@ -16,7 +16,7 @@ namespace SoldierData.RalvoDor
 		/// This is the catalog-qualified table name. The column-name constants below stand alone,
 		/// without a table prefix.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_org";
+		public const string TABLENAME = "RalvoDor..tb_sys_org";
 		
 
 		/// <summary>

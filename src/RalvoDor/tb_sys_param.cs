@@ -12,7 +12,7 @@ namespace SoldierData.RalvoDor
 		/// The table name carries the catalog as a prefix, so queries built from it stay bound to
 		/// the RalvoDor catalog.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_param";
+		public const string TABLENAME = "RalvoDor..tb_sys_param";
 		
 		/// <summary>
 		/// 欄位長度(36)<para/> 設定人ID(建立使用者) 

@@ -19,9 +19,9 @@ namespace SoldierData.RalvoDor
 		 
 		/// <summary>
 		/// The table name carries the catalog prefix, so this value reads as
-		/// "RalvoDor.tb_sys_paramcatalog" rather than the bare table name.
+		/// "RalvoDor..tb_sys_paramcatalog" rather than the bare table name.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_paramcatalog";
+		public const string TABLENAME = "RalvoDor..tb_sys_paramcatalog";
 		public const string CN_CREATE_ORG_UID = "create_org_uid";
 		/// <summary>
 		/// Each CN_ constant is the exact column name passed to SetDirty, and the matching DT_

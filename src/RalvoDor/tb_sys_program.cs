@@ -16,7 +16,7 @@ namespace SoldierData.RalvoDor
 		/// The table name is qualified by the RalvoDor catalog, matching TABLE_CATALOG in the
 		/// metadata above.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_program";
+		public const string TABLENAME = "RalvoDor..tb_sys_program";
 
 		/// <summary>
 		/// Each CN_ constant is the exact column name passed to SetDirty and used in the metadata.

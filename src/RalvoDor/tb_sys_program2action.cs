@@ -11,7 +11,7 @@ namespace SoldierData.RalvoDor
 		/// The name carries the catalog prefix RalvoDor. It matches TABLE_CATALOG and
 		/// TABLE_NAME in the TableMisc attribute, so all three must change together.
 		/// </summary>
-		public const string TABLENAME = "RalvoDor.tb_sys_program2action";
+		public const string TABLENAME = "RalvoDor..tb_sys_program2action";
 		       
         /// <summary>
         /// Table[tb_sys_program2action]->Column[create_org_uid]

@@ -7,7 +7,7 @@ namespace SoldierData.RalvoDor{
 		/// holds the same catalog, table, foreign keys and unique index as JSON, so a change to the
 		/// schema has to be made in both places.
 		/// </summary>
-		public const string TABLENAME    = "RalvoDor.tb_sys_program2action_grant";
+		public const string TABLENAME    = "RalvoDor..tb_sys_program2action_grant";
 		/// <summary>建立單位OID</summary>
 		public const string CN_CREATE_ORG_UID = "create_org_uid";
 		/// <summary>數值用 / 存放 建立單位OID的實際資料型態 / 預設值為varchar(36) / 文字型態用 </summary>

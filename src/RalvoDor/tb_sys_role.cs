@@ -14,7 +14,7 @@ namespace SoldierData.RalvoDor
         /// <summary>
         /// 表格名稱。
         /// </summary>
-        public  const string TABLENAME              = "RalvoDor.tb_sys_role";
+        public  const string TABLENAME              = "RalvoDor..tb_sys_role";
 
         /// <summary> Column name "create_org_uid". (tb_sys_role.create_org_uid varchar(36) NOT NULL) <summary>
         public  const string CN_CREATE_ORG_UID      = "create_org_uid";

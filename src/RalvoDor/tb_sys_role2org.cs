@@ -13,7 +13,7 @@ namespace SoldierData.RalvoDor
         /// constants carry bare column names only, so joining them with this name gives qualified
         /// references.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_sys_role2org";
+        public const string TABLENAME = "RalvoDor..tb_sys_role2org";
         #region CN_
         /// <summary>
         /// Each CN_ constant is the exact column name passed to SetDirty by its property setter;

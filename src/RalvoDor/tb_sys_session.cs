@@ -12,7 +12,7 @@ namespace SoldierData.RalvoDor
         /// Fully qualified name of the session table; as in tb_sys_role2org, PKColumns is empty and
         /// uid carries the only unique index.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_sys_session";
+        public const string TABLENAME = "RalvoDor..tb_sys_session";
         #region CN_
         /// <summary>
         /// Column names must equal COLUMN_NAME in the ColumnMisc JSON below, because SetDirty

@@ -16,7 +16,7 @@ namespace SoldierData.RalvoDor
         /// the database. SetDirty is called with these constants, so a mismatch would mark the
         /// wrong column, or a column that does not exist.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_sys_system_setting";
+        public const string TABLENAME = "RalvoDor..tb_sys_system_setting";
         public const string CN_CREATE_ORG_UID = "create_org_uid";
         /// <summary>
         /// The DT_ constants repeat the database type for each column. A type or length change in

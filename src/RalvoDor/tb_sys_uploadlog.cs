@@ -21,7 +21,7 @@ namespace SoldierData.RalvoDor
         #region -- WIKI 表格内容 --
         ///<summary>上传记录</summary>
         #endregion
-        public const string TABLENAME = "RalvoDor.tb_sys_uploadlog";
+        public const string TABLENAME = "RalvoDor..tb_sys_uploadlog";
 
         #region === 栏位：create_org_uid ===
         #region --- WIKI Column ---

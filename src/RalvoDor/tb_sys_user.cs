@@ -14,7 +14,7 @@ public class tb_sys_user
     /// The table name carries the RalvoDor catalog as a prefix, so code that builds SQL from it
     /// addresses that database explicitly rather than whichever one the connection defaults to.
     /// </summary>
-    public const string TABLENAME = "RalvoDor.tb_sys_user";
+    public const string TABLENAME = "RalvoDor..tb_sys_user";
 
     #region  col create_org_uid
     /// <summary>

@@ -14,7 +14,7 @@ public class tb_sys_user2entercode
     /// Each row links one user, by user_uid, to a stored login code; user_uid references
     /// tb_sys_user.uid and is not marked unique, so the schema allows several code rows per user.
     /// </summary>
-    public const string TABLENAME = "RalvoDor.tb_sys_user2entercode";
+    public const string TABLENAME = "RalvoDor..tb_sys_user2entercode";
 
     #region  col create_org_uid
     public const string CN_CREATE_ORG_UID = "create_org_uid";			//char

@@ -9,10 +9,10 @@ namespace SoldierData.RalvoDor
     public class tb_sys_user2role : EntityBase
     {
         /// <summary>
-        /// Schema-qualified name, catalog then table. It matches TABLE_CATALOG and TABLE_NAME in
+        /// Catalog-qualified name, catalog..table. It matches TABLE_CATALOG and TABLE_NAME in
         /// the TableMisc metadata above, so renaming the table or catalog means changing both.
         /// </summary>
-        public const string TABLENAME = "RalvoDor.tb_sys_user2role";
+        public const string TABLENAME = "RalvoDor..tb_sys_user2role";
         /// <summary>
         /// 單位ID
         /// </summary>

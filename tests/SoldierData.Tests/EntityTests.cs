@@ -80,7 +80,7 @@ namespace SoldierData.Tests
 			JsonElement table = JsonDocument.Parse(type.GetCustomAttribute<TableMiscAttribute>().Json).RootElement;
 			String tableName = Constant(type, "TABLENAME");
 			if (tableName != null)
-				Assert.Equal(tableName, table.GetProperty("TABLE_CATALOG").GetString() + "." + table.GetProperty("TABLE_NAME").GetString());
+				Assert.Equal(tableName, table.GetProperty("TABLE_CATALOG").GetString() + ".." + table.GetProperty("TABLE_NAME").GetString());
 
 			HashSet<String> names = new HashSet<String>(ColumnProperties(type).Select(p => p.Name));
 			foreach (JsonProperty relation in table.GetProperty("ForeignRelations").EnumerateObject())
